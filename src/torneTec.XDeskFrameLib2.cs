@@ -1,0 +1,409 @@
+namespace torneTec.XDeskFrameLib2 {
+  using System;
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+  using torneTec.Common.InterfaceDefinitions;
+  
+  
+  /// <summary>
+  ///Sink helper class delegating the COM events of IProgressNotificationSink to delegates.
+  ///</summary>
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ClassInterface(ClassInterfaceType.None)]
+  public sealed class IProgressNotificationSink_SinkHelper : IProgressNotificationSink {
+    
+    public IProgressNotificationSink_OnNewActivityEventHandler m_OnNewActivityDelegate;
+
+    public IProgressNotificationSink_OnAbortActionEventHandler m_OnAbortActionDelegate;
+
+    public IProgressNotificationSink_OnProgressChangeEventHandler m_OnProgressChangeDelegate;
+
+    public IProgressNotificationSink_InitializeActivityEventHandler m_InitializeActivityDelegate;
+
+    public IProgressNotificationSink_OnDeleteActivityEventHandler m_OnDeleteActivityDelegate;
+
+    /// <summary>
+    /// The cookie Advise returned for this helper. Unadvise needs it to end exactly this
+    /// subscription.
+    /// </summary>
+    public int m_dwCookie;
+    
+    /// <summary>
+    /// Each helper carries a single handler and receives every event the component raises, but
+    /// calls through only for the one delegate it holds and ignores the rest.
+    /// </summary>
+    public void OnNewActivity(_ProgressActivity a, _ProgressWindow b) {
+      if ((this.m_OnNewActivityDelegate != null)) {
+        this.m_OnNewActivityDelegate(a, b);
+        return;
+      }
+    }
+    
+    /// <summary>
+    /// With no handler set, the result is 0, the default for int.
+    /// </summary>
+    public int OnAbortAction(_ProgressActivity a) {
+      if ((this.m_OnAbortActionDelegate != null)) {
+        return this.m_OnAbortActionDelegate(a);
+      }
+      return new int();
+    }
+    
+    public void OnProgressChange(_ProgressActivity a, int b) {
+      if ((this.m_OnProgressChangeDelegate != null)) {
+        this.m_OnProgressChangeDelegate(a, b);
+        return;
+      }
+    }
+    
+    public void InitializeActivity(_ProgressActivity a) {
+      if ((this.m_InitializeActivityDelegate != null)) {
+        this.m_InitializeActivityDelegate(a);
+        return;
+      }
+    }
+    
+    public void OnDeleteActivity(_ProgressActivity a, _ProgressWindow b) {
+      if ((this.m_OnDeleteActivityDelegate != null)) {
+        this.m_OnDeleteActivityDelegate(a, b);
+        return;
+      }
+    }
+
+    /// <summary>
+    /// Internal, so only the event provider in this assembly can create helpers. The provider sets
+    /// the cookie and one delegate after Advise.
+    /// </summary>
+    internal IProgressNotificationSink_SinkHelper() {
+      this.m_dwCookie = 0;
+      this.m_OnNewActivityDelegate = null;
+      this.m_OnAbortActionDelegate = null;
+      this.m_OnProgressChangeDelegate = null;
+      this.m_InitializeActivityDelegate = null;
+      this.m_OnDeleteActivityDelegate = null;
+    }
+  }
+  
+  /// <summary>
+  ///Handles the connection between a OCX source and a .Net event interface.
+  ///</summary>
+  internal sealed class IProgressNotificationSink_EventProvider : IProgressNotificationSink_Event, IDisposable {
+    
+    /// <summary>
+    /// Set once by the constructor. Init uses it to find the connection point again after the last
+    /// remove has released it.
+    /// </summary>
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    
+    /// <summary>
+    /// Holds one helper per add call. It is null before the first add and after the last remove.
+    /// </summary>
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    
+    /// <summary>
+    /// Runs inside the caller's lock, only while m_ConnectionPoint is null.
+    /// </summary>
+    private void Init() {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
+      System.Guid iid = new System.Guid(new byte[] {
+              ((byte)(136)),
+              ((byte)(65)),
+              ((byte)(215)),
+              ((byte)(86)),
+              ((byte)(157)),
+              ((byte)(245)),
+              ((byte)(167)),
+              ((byte)(75)),
+              ((byte)(142)),
+              ((byte)(244)),
+              ((byte)(144)),
+              ((byte)(181)),
+              ((byte)(125)),
+              ((byte)(158)),
+              ((byte)(234)),
+              ((byte)(92))});
+      // Asks the component for the connection point of the event interface whose IID is built
+      // above. This cast throws unless the constructor argument implements
+      // IConnectionPointContainer.
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
+      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+      // The list is created again on each Init. A list emptied by the last remove therefore starts
+      // out fresh.
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+    
+    public void add_OnNewActivity(IProgressNotificationSink_OnNewActivityEventHandler a) {
+      // Locks on the provider itself. Add and remove for all five events share this lock, so the
+      // lazy Init, the list and the connection point change together.
+      lock(this) {
+        // The connection point is looked up only on the first add, or after the last remove has
+        // reset it to null.
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        int cookie = 0;
+        // Advise runs before the cookie and delegate are stored on the helper. A callback that
+        // arrives during Advise finds a null delegate and does nothing; for OnAbortAction that
+        // means it returns 0.
+        this.m_ConnectionPoint.Advise(h, out cookie);
+        h.m_dwCookie = cookie;
+        h.m_OnNewActivityDelegate = a;
+        // Each add creates its own helper and its own Advise cookie, even for a handler that is
+        // already subscribed. Every add therefore needs a matching remove before the component
+        // stops calling it.
+        this.m_aEventSinkHelpers.Add(h);
+      }
+    }
+    
+    public void remove_OnNewActivity(IProgressNotificationSink_OnNewActivityEventHandler a) {
+      lock(this) {
+        // A null list means either no handler was ever added or the last one was removed, so
+        // removing then does nothing.
+        if ((this.m_aEventSinkHelpers != null)) {
+          int cnt = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < cnt); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            // The null check matters because every helper fills only one of its five delegate
+            // fields. Equals compares delegate target and method, so a new delegate over the same
+            // method and instance still matches.
+            if (((h.m_OnNewActivityDelegate != null) 
+                        && h.m_OnNewActivityDelegate.Equals(a))) {
+              // The helper leaves the list before Unadvise, so if Unadvise throws, the handler is
+              // already gone from the list and a later remove cannot find it again.
+              this.m_aEventSinkHelpers.RemoveAt(i);
+              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+              // cnt is the count read before RemoveAt, so cnt == 1 means the list is now empty.
+              // The connection point is then released and both fields are nulled, so the next add
+              // runs Init again and looks the connection point up anew.
+              if ((cnt == 1)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+              }
+              // Stops after the first match, which keeps the loop from reading past the shortened
+              // list. If the same handler was added twice, each remove call unadvises only one of
+              // its subscriptions.
+              break;
+            }
+          }
+        }
+      }
+    }
+    
+    public void add_OnAbortAction(IProgressNotificationSink_OnAbortActionEventHandler a) {
+      lock(this) {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        int cookie = 0;
+        this.m_ConnectionPoint.Advise(h, out cookie);
+        h.m_dwCookie = cookie;
+        h.m_OnAbortActionDelegate = a;
+        this.m_aEventSinkHelpers.Add(h);
+      }
+    }
+    
+    public void remove_OnAbortAction(IProgressNotificationSink_OnAbortActionEventHandler a) {
+      lock(this) {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int cnt = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < cnt); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((h.m_OnAbortActionDelegate != null) 
+                        && h.m_OnAbortActionDelegate.Equals(a))) {
+              this.m_aEventSinkHelpers.RemoveAt(i);
+              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+              if ((cnt == 1)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+              }
+              break;
+            }
+          }
+        }
+      }
+    }
+    
+    public void add_OnProgressChange(IProgressNotificationSink_OnProgressChangeEventHandler a) {
+      lock(this) {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        int cookie = 0;
+        this.m_ConnectionPoint.Advise(h, out cookie);
+        h.m_dwCookie = cookie;
+        h.m_OnProgressChangeDelegate = a;
+        this.m_aEventSinkHelpers.Add(h);
+      }
+    }
+    
+    public void remove_OnProgressChange(IProgressNotificationSink_OnProgressChangeEventHandler a) {
+      lock(this) {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int cnt = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < cnt); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((h.m_OnProgressChangeDelegate != null) 
+                        && h.m_OnProgressChangeDelegate.Equals(a))) {
+              this.m_aEventSinkHelpers.RemoveAt(i);
+              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+              if ((cnt == 1)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+              }
+              break;
+            }
+          }
+        }
+      }
+    }
+    
+    public void add_InitializeActivity(IProgressNotificationSink_InitializeActivityEventHandler a) {
+      lock(this) {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        int cookie = 0;
+        this.m_ConnectionPoint.Advise(h, out cookie);
+        h.m_dwCookie = cookie;
+        h.m_InitializeActivityDelegate = a;
+        this.m_aEventSinkHelpers.Add(h);
+      }
+    }
+    
+    public void remove_InitializeActivity(IProgressNotificationSink_InitializeActivityEventHandler a) {
+      lock(this) {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int cnt = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < cnt); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((h.m_InitializeActivityDelegate != null) 
+                        && h.m_InitializeActivityDelegate.Equals(a))) {
+              this.m_aEventSinkHelpers.RemoveAt(i);
+              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+              if ((cnt == 1)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+              }
+              break;
+            }
+          }
+        }
+      }
+    }
+    
+    public void add_OnDeleteActivity(IProgressNotificationSink_OnDeleteActivityEventHandler a) {
+      lock(this) {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        int cookie = 0;
+        this.m_ConnectionPoint.Advise(h, out cookie);
+        h.m_dwCookie = cookie;
+        h.m_OnDeleteActivityDelegate = a;
+        this.m_aEventSinkHelpers.Add(h);
+      }
+    }
+    
+    public void remove_OnDeleteActivity(IProgressNotificationSink_OnDeleteActivityEventHandler a) {
+      lock(this) {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int cnt = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < cnt); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((h.m_OnDeleteActivityDelegate != null) 
+                        && h.m_OnDeleteActivityDelegate.Equals(a))) {
+              this.m_aEventSinkHelpers.RemoveAt(i);
+              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
+              if ((cnt == 1)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+              }
+              break;
+            }
+          }
+        }
+      }
+    }
+    
+    /// <summary>
+    /// Only the container is stored here. Nothing is advised until the first handler is added.
+    /// </summary>
+    public IProgressNotificationSink_EventProvider(object a) {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+    }
+    
+    /// <summary>
+    /// Only suppresses finalization. Any connection still advised stays in place until its handlers
+    /// are removed.
+    /// </summary>
+    public void Dispose() {
+      System.GC.SuppressFinalize(this);
+    }
+  }
+  
+  /// <summary>
+  ///Class ProgressNotificationSinkClass represents the torneTec ProgressNotificationSink Class.
+  ///</summary>
+  [Guid("3CB31A55-E112-4C2E-A67B-BD00F2629BC0")]
+  [ComImport()]
+  [ClassInterface(ClassInterfaceType.None)]
+  public class ProgressNotificationSinkClass : IProgressNotificationSink, ProgressNotificationSink {
+    
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void OnNewActivity([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity Activity, [In()] [MarshalAs(UnmanagedType.Interface)] _ProgressWindow ProgressWindow);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern int OnAbortAction([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity Activity);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void OnProgressChange([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity ProgressActivity, [In()] int ProgressValue);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void InitializeActivity([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity ProgressActivity);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void OnDeleteActivity([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity Activity, [In()] [MarshalAs(UnmanagedType.Interface)] _ProgressWindow ProgressWindow);
+  }
+  
+  /// <summary>
+  ///Delegate IProgressNotificationSink_OnAbortActionEventHandler represents an event sink delegate for the OnAbortAction event of IProgressNotificationSink.
+  ///</summary>
+  [ComVisible(false)]
+  public delegate int IProgressNotificationSink_OnAbortActionEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity Activity);
+
+  /// <summary>
+  ///Delegate IProgressNotificationSink_OnNewActivityEventHandler represents an event sink delegate for the OnNewActivity event of IProgressNotificationSink.
+  ///</summary>
+  [ComVisible(false)]
+  public delegate void IProgressNotificationSink_OnNewActivityEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity Activity, [In()] [MarshalAs(UnmanagedType.Interface)] _ProgressWindow ProgressWindow);
+
+  /// <summary>
+  ///Delegate IProgressNotificationSink_OnProgressChangeEventHandler represents an event sink delegate for the OnProgressChange event of IProgressNotificationSink.
+  ///</summary>
+  [ComVisible(false)]
+  public delegate void IProgressNotificationSink_OnProgressChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity ProgressActivity, [In()] int ProgressValue);
+
+  /// <summary>
+  ///Delegate IProgressNotificationSink_InitializeActivityEventHandler represents an event sink delegate for the InitializeActivity event of IProgressNotificationSink.
+  ///</summary>
+  [ComVisible(false)]
+  public delegate void IProgressNotificationSink_InitializeActivityEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity ProgressActivity);
+
+  /// <summary>
+  ///Delegate IProgressNotificationSink_OnDeleteActivityEventHandler represents an event sink delegate for the OnDeleteActivity event of IProgressNotificationSink.
+  ///</summary>
+  [ComVisible(false)]
+  public delegate void IProgressNotificationSink_OnDeleteActivityEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] _ProgressActivity Activity, [In()] [MarshalAs(UnmanagedType.Interface)] _ProgressWindow ProgressWindow);
+}
