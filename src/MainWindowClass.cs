@@ -18,5 +18,17 @@ namespace torneTec.XDeskFrameLib2
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         public virtual extern void CalculateInnerRect([System.Runtime.InteropServices.InAttribute()] torneTec.XDeskFrameLib2.InnerRectGUIIncludeContants nInclude, out int pLeft, out int pTop, out int pRight, out int pBottom);
+        
+        // EVENT: StateChanged
+        public virtual extern event torneTec.XDeskFrameLib2._MainWindowEvents_StateChangedEventHandler StateChanged;
+        
+        // EVENT: ViewSetActivated
+        public virtual extern event torneTec.XDeskFrameLib2._MainWindowEvents_ViewSetActivatedEventHandler ViewSetActivated;
+        
+        // EVENT: VisibleChanged
+        public virtual extern event torneTec.XDeskFrameLib2._MainWindowEvents_VisibleChangedEventHandler VisibleChanged;
+        
+        // EVENT: RibbonTabSelected
+        public virtual extern event torneTec.XDeskFrameLib2._MainWindowEvents_RibbonTabSelectedEventHandler RibbonTabSelected;
     }
 }

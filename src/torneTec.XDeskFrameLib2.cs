@@ -3,6 +3,7 @@ namespace torneTec.XDeskFrameLib2 {
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
   using torneTec.Common.InterfaceDefinitions;
+  using torneTec.Common.ProgressWindow;
   
   
   /// <summary>
@@ -350,6 +351,31 @@ namespace torneTec.XDeskFrameLib2 {
     /// </summary>
     public void Dispose() {
       System.GC.SuppressFinalize(this);
+    }
+    
+    event IProgressNotificationSink_OnNewActivityEventHandler IProgressNotificationSink_Event.OnNewActivity {
+      add { this.add_OnNewActivity(value); }
+      remove { this.remove_OnNewActivity(value); }
+    }
+    
+    event IProgressNotificationSink_OnAbortActionEventHandler IProgressNotificationSink_Event.OnAbortAction {
+      add { this.add_OnAbortAction(value); }
+      remove { this.remove_OnAbortAction(value); }
+    }
+    
+    event IProgressNotificationSink_OnProgressChangeEventHandler IProgressNotificationSink_Event.OnProgressChange {
+      add { this.add_OnProgressChange(value); }
+      remove { this.remove_OnProgressChange(value); }
+    }
+    
+    event IProgressNotificationSink_InitializeActivityEventHandler IProgressNotificationSink_Event.InitializeActivity {
+      add { this.add_InitializeActivity(value); }
+      remove { this.remove_InitializeActivity(value); }
+    }
+    
+    event IProgressNotificationSink_OnDeleteActivityEventHandler IProgressNotificationSink_Event.OnDeleteActivity {
+      add { this.add_OnDeleteActivity(value); }
+      remove { this.remove_OnDeleteActivity(value); }
     }
   }
   
