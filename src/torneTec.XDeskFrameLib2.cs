@@ -346,10 +346,25 @@ namespace torneTec.XDeskFrameLib2 {
     }
     
     /// <summary>
-    /// Only suppresses finalization. Any connection still advised stays in place until its handlers
-    /// are removed.
+    /// Unadvises every helper still advised and releases the connection point, as the last remove
+    /// does. Like the other providers' Dispose, it lets no exception out.
     /// </summary>
     public void Dispose() {
+      lock(this) {
+        try {
+          if ((this.m_ConnectionPoint != null)) {
+            for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1)) {
+              this.m_ConnectionPoint.Unadvise(((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i])).m_dwCookie);
+            }
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = this.m_ConnectionPoint;
+            this.m_ConnectionPoint = null;
+            this.m_aEventSinkHelpers = null;
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(cp);
+          }
+        }
+        catch (System.Exception) {
+        }
+      }
       System.GC.SuppressFinalize(this);
     }
     

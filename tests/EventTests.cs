@@ -107,17 +107,22 @@ namespace XDeskFrameLib2.Tests
         }
 
         [Fact]
-        public void DisposingTheMainWindowProviderUnadvisesEverySink()
+        public void DisposingAProviderUnadvisesEverySink()
         {
-            var source = new EventSource(typeof(_MainWindowEvents));
+            var source = new EventSource(typeof(_MainWindowEvents), typeof(IProgressNotificationSink));
             var events = source.CreateEventProvider<_MainWindowEvents_Event>();
+            var progressEvents = source.CreateEventProvider<IProgressNotificationSink_Event>();
             int calls = 0;
             events.StateChanged += state => calls++;
             events.RibbonTabSelected += tabID => calls++;
+            progressEvents.OnProgressChange += (activity, value) => calls++;
+            progressEvents.OnAbortAction += activity => calls++;
 
             ((IDisposable)events).Dispose();
+            ((IDisposable)progressEvents).Dispose();
 
             Assert.Equal(0, source.Raise((_MainWindowEvents sink) => sink.StateChanged(WindowStateConstants.xdWindowStateNormal)));
+            Assert.Equal(0, source.Raise((IProgressNotificationSink sink) => sink.OnProgressChange(null, 1)));
             Assert.Equal(0, calls);
         }
     }
