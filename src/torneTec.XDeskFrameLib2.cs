@@ -33,9 +33,9 @@ namespace torneTec.XDeskFrameLib2 {
     /// Each helper carries a single handler and receives every event the component raises, but
     /// calls through only for the one delegate it holds and ignores the rest.
     /// </summary>
-    public void OnNewActivity(_ProgressActivity a, _ProgressWindow b) {
+    public void OnNewActivity(_ProgressActivity Activity, _ProgressWindow ProgressWindow) {
       if ((this.m_OnNewActivityDelegate != null)) {
-        this.m_OnNewActivityDelegate(a, b);
+        this.m_OnNewActivityDelegate(Activity, ProgressWindow);
         return;
       }
     }
@@ -43,30 +43,30 @@ namespace torneTec.XDeskFrameLib2 {
     /// <summary>
     /// With no handler set, the result is 0, the default for int.
     /// </summary>
-    public int OnAbortAction(_ProgressActivity a) {
+    public int OnAbortAction(_ProgressActivity Activity) {
       if ((this.m_OnAbortActionDelegate != null)) {
-        return this.m_OnAbortActionDelegate(a);
+        return this.m_OnAbortActionDelegate(Activity);
       }
       return new int();
     }
     
-    public void OnProgressChange(_ProgressActivity a, int b) {
+    public void OnProgressChange(_ProgressActivity ProgressActivity, int ProgressValue) {
       if ((this.m_OnProgressChangeDelegate != null)) {
-        this.m_OnProgressChangeDelegate(a, b);
+        this.m_OnProgressChangeDelegate(ProgressActivity, ProgressValue);
         return;
       }
     }
     
-    public void InitializeActivity(_ProgressActivity a) {
+    public void InitializeActivity(_ProgressActivity ProgressActivity) {
       if ((this.m_InitializeActivityDelegate != null)) {
-        this.m_InitializeActivityDelegate(a);
+        this.m_InitializeActivityDelegate(ProgressActivity);
         return;
       }
     }
     
-    public void OnDeleteActivity(_ProgressActivity a, _ProgressWindow b) {
+    public void OnDeleteActivity(_ProgressActivity Activity, _ProgressWindow ProgressWindow) {
       if ((this.m_OnDeleteActivityDelegate != null)) {
-        this.m_OnDeleteActivityDelegate(a, b);
+        this.m_OnDeleteActivityDelegate(Activity, ProgressWindow);
         return;
       }
     }
@@ -135,7 +135,7 @@ namespace torneTec.XDeskFrameLib2 {
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
-    public void add_OnNewActivity(IProgressNotificationSink_OnNewActivityEventHandler a) {
+    public void add_OnNewActivity(IProgressNotificationSink_OnNewActivityEventHandler value) {
       // Locks on the provider itself. Add and remove for all five events share this lock, so the
       // lazy Init, the list and the connection point change together.
       lock(this) {
@@ -144,42 +144,42 @@ namespace torneTec.XDeskFrameLib2 {
         if ((this.m_ConnectionPoint == null)) {
           this.Init();
         }
-        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
         int cookie = 0;
         // Advise runs before the cookie and delegate are stored on the helper. A callback that
         // arrives during Advise finds a null delegate and does nothing; for OnAbortAction that
         // means it returns 0.
-        this.m_ConnectionPoint.Advise(h, out cookie);
-        h.m_dwCookie = cookie;
-        h.m_OnNewActivityDelegate = a;
+        this.m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        helper.m_OnNewActivityDelegate = value;
         // Each add creates its own helper and its own Advise cookie, even for a handler that is
         // already subscribed. Every add therefore needs a matching remove before the component
         // stops calling it.
-        this.m_aEventSinkHelpers.Add(h);
+        this.m_aEventSinkHelpers.Add(helper);
       }
     }
     
-    public void remove_OnNewActivity(IProgressNotificationSink_OnNewActivityEventHandler a) {
+    public void remove_OnNewActivity(IProgressNotificationSink_OnNewActivityEventHandler value) {
       lock(this) {
         // A null list means either no handler was ever added or the last one was removed, so
         // removing then does nothing.
         if ((this.m_aEventSinkHelpers != null)) {
-          int cnt = this.m_aEventSinkHelpers.Count;
-          for (int i = 0; (i < cnt); i = (i + 1)) {
-            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+          int count = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < count); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper helper = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
             // The null check matters because every helper fills only one of its five delegate
             // fields. Equals compares delegate target and method, so a new delegate over the same
             // method and instance still matches.
-            if (((h.m_OnNewActivityDelegate != null) 
-                        && h.m_OnNewActivityDelegate.Equals(a))) {
+            if (((helper.m_OnNewActivityDelegate != null) 
+                        && helper.m_OnNewActivityDelegate.Equals(value))) {
               // The helper leaves the list before Unadvise, so if Unadvise throws, the handler is
               // already gone from the list and a later remove cannot find it again.
               this.m_aEventSinkHelpers.RemoveAt(i);
-              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-              // cnt is the count read before RemoveAt, so cnt == 1 means the list is now empty.
+              this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+              // count was read before RemoveAt, so count == 1 means the list is now empty.
               // The connection point is then released and both fields are nulled, so the next add
               // runs Init again and looks the connection point up anew.
-              if ((cnt == 1)) {
+              if ((count == 1)) {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -194,31 +194,31 @@ namespace torneTec.XDeskFrameLib2 {
       }
     }
     
-    public void add_OnAbortAction(IProgressNotificationSink_OnAbortActionEventHandler a) {
+    public void add_OnAbortAction(IProgressNotificationSink_OnAbortActionEventHandler value) {
       lock(this) {
         if ((this.m_ConnectionPoint == null)) {
           this.Init();
         }
-        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
         int cookie = 0;
-        this.m_ConnectionPoint.Advise(h, out cookie);
-        h.m_dwCookie = cookie;
-        h.m_OnAbortActionDelegate = a;
-        this.m_aEventSinkHelpers.Add(h);
+        this.m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        helper.m_OnAbortActionDelegate = value;
+        this.m_aEventSinkHelpers.Add(helper);
       }
     }
     
-    public void remove_OnAbortAction(IProgressNotificationSink_OnAbortActionEventHandler a) {
+    public void remove_OnAbortAction(IProgressNotificationSink_OnAbortActionEventHandler value) {
       lock(this) {
         if ((this.m_aEventSinkHelpers != null)) {
-          int cnt = this.m_aEventSinkHelpers.Count;
-          for (int i = 0; (i < cnt); i = (i + 1)) {
-            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
-            if (((h.m_OnAbortActionDelegate != null) 
-                        && h.m_OnAbortActionDelegate.Equals(a))) {
+          int count = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < count); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper helper = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((helper.m_OnAbortActionDelegate != null) 
+                        && helper.m_OnAbortActionDelegate.Equals(value))) {
               this.m_aEventSinkHelpers.RemoveAt(i);
-              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-              if ((cnt == 1)) {
+              this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+              if ((count == 1)) {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -230,31 +230,31 @@ namespace torneTec.XDeskFrameLib2 {
       }
     }
     
-    public void add_OnProgressChange(IProgressNotificationSink_OnProgressChangeEventHandler a) {
+    public void add_OnProgressChange(IProgressNotificationSink_OnProgressChangeEventHandler value) {
       lock(this) {
         if ((this.m_ConnectionPoint == null)) {
           this.Init();
         }
-        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
         int cookie = 0;
-        this.m_ConnectionPoint.Advise(h, out cookie);
-        h.m_dwCookie = cookie;
-        h.m_OnProgressChangeDelegate = a;
-        this.m_aEventSinkHelpers.Add(h);
+        this.m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        helper.m_OnProgressChangeDelegate = value;
+        this.m_aEventSinkHelpers.Add(helper);
       }
     }
     
-    public void remove_OnProgressChange(IProgressNotificationSink_OnProgressChangeEventHandler a) {
+    public void remove_OnProgressChange(IProgressNotificationSink_OnProgressChangeEventHandler value) {
       lock(this) {
         if ((this.m_aEventSinkHelpers != null)) {
-          int cnt = this.m_aEventSinkHelpers.Count;
-          for (int i = 0; (i < cnt); i = (i + 1)) {
-            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
-            if (((h.m_OnProgressChangeDelegate != null) 
-                        && h.m_OnProgressChangeDelegate.Equals(a))) {
+          int count = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < count); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper helper = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((helper.m_OnProgressChangeDelegate != null) 
+                        && helper.m_OnProgressChangeDelegate.Equals(value))) {
               this.m_aEventSinkHelpers.RemoveAt(i);
-              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-              if ((cnt == 1)) {
+              this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+              if ((count == 1)) {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -266,31 +266,31 @@ namespace torneTec.XDeskFrameLib2 {
       }
     }
     
-    public void add_InitializeActivity(IProgressNotificationSink_InitializeActivityEventHandler a) {
+    public void add_InitializeActivity(IProgressNotificationSink_InitializeActivityEventHandler value) {
       lock(this) {
         if ((this.m_ConnectionPoint == null)) {
           this.Init();
         }
-        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
         int cookie = 0;
-        this.m_ConnectionPoint.Advise(h, out cookie);
-        h.m_dwCookie = cookie;
-        h.m_InitializeActivityDelegate = a;
-        this.m_aEventSinkHelpers.Add(h);
+        this.m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        helper.m_InitializeActivityDelegate = value;
+        this.m_aEventSinkHelpers.Add(helper);
       }
     }
     
-    public void remove_InitializeActivity(IProgressNotificationSink_InitializeActivityEventHandler a) {
+    public void remove_InitializeActivity(IProgressNotificationSink_InitializeActivityEventHandler value) {
       lock(this) {
         if ((this.m_aEventSinkHelpers != null)) {
-          int cnt = this.m_aEventSinkHelpers.Count;
-          for (int i = 0; (i < cnt); i = (i + 1)) {
-            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
-            if (((h.m_InitializeActivityDelegate != null) 
-                        && h.m_InitializeActivityDelegate.Equals(a))) {
+          int count = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < count); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper helper = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((helper.m_InitializeActivityDelegate != null) 
+                        && helper.m_InitializeActivityDelegate.Equals(value))) {
               this.m_aEventSinkHelpers.RemoveAt(i);
-              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-              if ((cnt == 1)) {
+              this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+              if ((count == 1)) {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -302,31 +302,31 @@ namespace torneTec.XDeskFrameLib2 {
       }
     }
     
-    public void add_OnDeleteActivity(IProgressNotificationSink_OnDeleteActivityEventHandler a) {
+    public void add_OnDeleteActivity(IProgressNotificationSink_OnDeleteActivityEventHandler value) {
       lock(this) {
         if ((this.m_ConnectionPoint == null)) {
           this.Init();
         }
-        IProgressNotificationSink_SinkHelper h = new IProgressNotificationSink_SinkHelper();
+        IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
         int cookie = 0;
-        this.m_ConnectionPoint.Advise(h, out cookie);
-        h.m_dwCookie = cookie;
-        h.m_OnDeleteActivityDelegate = a;
-        this.m_aEventSinkHelpers.Add(h);
+        this.m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        helper.m_OnDeleteActivityDelegate = value;
+        this.m_aEventSinkHelpers.Add(helper);
       }
     }
     
-    public void remove_OnDeleteActivity(IProgressNotificationSink_OnDeleteActivityEventHandler a) {
+    public void remove_OnDeleteActivity(IProgressNotificationSink_OnDeleteActivityEventHandler value) {
       lock(this) {
         if ((this.m_aEventSinkHelpers != null)) {
-          int cnt = this.m_aEventSinkHelpers.Count;
-          for (int i = 0; (i < cnt); i = (i + 1)) {
-            IProgressNotificationSink_SinkHelper h = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
-            if (((h.m_OnDeleteActivityDelegate != null) 
-                        && h.m_OnDeleteActivityDelegate.Equals(a))) {
+          int count = this.m_aEventSinkHelpers.Count;
+          for (int i = 0; (i < count); i = (i + 1)) {
+            IProgressNotificationSink_SinkHelper helper = ((IProgressNotificationSink_SinkHelper)(this.m_aEventSinkHelpers[i]));
+            if (((helper.m_OnDeleteActivityDelegate != null) 
+                        && helper.m_OnDeleteActivityDelegate.Equals(value))) {
               this.m_aEventSinkHelpers.RemoveAt(i);
-              this.m_ConnectionPoint.Unadvise(h.m_dwCookie);
-              if ((cnt == 1)) {
+              this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+              if ((count == 1)) {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;
                 this.m_aEventSinkHelpers = null;
@@ -341,8 +341,8 @@ namespace torneTec.XDeskFrameLib2 {
     /// <summary>
     /// Only the container is stored here. Nothing is advised until the first handler is added.
     /// </summary>
-    public IProgressNotificationSink_EventProvider(object a) {
-      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+    public IProgressNotificationSink_EventProvider(object container) {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
     }
     
     /// <summary>
