@@ -35,28 +35,8 @@ namespace torneTec.XDeskFrameLib2
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid guid = new System.Guid(new byte[]
-            {
-                5, 
-                167, 
-                100, 
-                29, 
-                231, 
-                55, 
-                224, 
-                69, 
-                137, 
-                133, 
-                90, 
-                85, 
-                84, 
-                213, 
-                245, 
-                104
-            });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            System.Guid guid = typeof(_WindowsEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
             // The sink list is created together with the connection point, so both are null or
             // both are set.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -145,28 +125,8 @@ namespace torneTec.XDeskFrameLib2
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid guid = new System.Guid(new byte[]
-            {
-                249, 
-                79, 
-                240, 
-                219, 
-                48, 
-                190, 
-                119, 
-                68, 
-                178, 
-                217, 
-                223, 
-                15, 
-                69, 
-                15, 
-                79, 
-                176
-            });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            System.Guid guid = typeof(_MainWindowEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
             // Null together with m_ConnectionPoint after the last handler is removed, so the next
             // add calls Init again.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -188,11 +148,9 @@ namespace torneTec.XDeskFrameLib2
                     Init();
                 
                 _MainWindowEvents_SinkHelper pEventSinkHelper = new _MainWindowEvents_SinkHelper();
-                int pdwCookie = 0;
                 // If Advise throws, the helper is never added to the list, so nothing is left to
                 // unadvise later.
-                m_ConnectionPoint.Advise(pEventSinkHelper, out pdwCookie);
-                pEventSinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(pEventSinkHelper, out pEventSinkHelper.m_dwCookie);
                 // The delegate is set after Advise, so an event fired during Advise finds it null
                 // and is dropped.
                 pEventSinkHelper.m_StateChangedDelegate = value;
@@ -264,9 +222,7 @@ namespace torneTec.XDeskFrameLib2
                     Init();
                 
                 _MainWindowEvents_SinkHelper pEventSinkHelper = new _MainWindowEvents_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(pEventSinkHelper, out pdwCookie);
-                pEventSinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(pEventSinkHelper, out pEventSinkHelper.m_dwCookie);
                 pEventSinkHelper.m_ViewSetActivatedDelegate = value;
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -325,9 +281,7 @@ namespace torneTec.XDeskFrameLib2
                     Init();
                 
                 _MainWindowEvents_SinkHelper pEventSinkHelper = new _MainWindowEvents_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(pEventSinkHelper, out pdwCookie);
-                pEventSinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(pEventSinkHelper, out pEventSinkHelper.m_dwCookie);
                 pEventSinkHelper.m_VisibleChangedDelegate = value;
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -386,9 +340,7 @@ namespace torneTec.XDeskFrameLib2
                     Init();
                 
                 _MainWindowEvents_SinkHelper pEventSinkHelper = new _MainWindowEvents_SinkHelper();
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(pEventSinkHelper, out pdwCookie);
-                pEventSinkHelper.m_dwCookie = pdwCookie;
+                m_ConnectionPoint.Advise(pEventSinkHelper, out pEventSinkHelper.m_dwCookie);
                 pEventSinkHelper.m_RibbonTabSelectedDelegate = value;
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }

@@ -107,29 +107,11 @@ namespace torneTec.XDeskFrameLib2 {
     /// Runs inside the caller's lock, only while m_ConnectionPoint is null.
     /// </summary>
     private void Init() {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-      System.Guid iid = new System.Guid(new byte[] {
-              ((byte)(136)),
-              ((byte)(65)),
-              ((byte)(215)),
-              ((byte)(86)),
-              ((byte)(157)),
-              ((byte)(245)),
-              ((byte)(167)),
-              ((byte)(75)),
-              ((byte)(142)),
-              ((byte)(244)),
-              ((byte)(144)),
-              ((byte)(181)),
-              ((byte)(125)),
-              ((byte)(158)),
-              ((byte)(234)),
-              ((byte)(92))});
-      // Asks the component for the connection point of the event interface whose IID is built
-      // above. This cast throws unless the constructor argument implements
+      System.Guid iid = typeof(IProgressNotificationSink).GUID;
+      // Asks the component for the connection point of the event interface whose IID is read
+      // above. The constructor's cast has already thrown unless the container implements
       // IConnectionPointContainer.
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
       // The list is created again on each Init. A list emptied by the last remove therefore starts
       // out fresh.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -145,12 +127,10 @@ namespace torneTec.XDeskFrameLib2 {
           this.Init();
         }
         IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
-        int cookie = 0;
-        // Advise runs before the cookie and delegate are stored on the helper. A callback that
+        // Advise returns the cookie into the helper before its delegate is stored. A callback that
         // arrives during Advise finds a null delegate and does nothing; for OnAbortAction that
         // means it returns 0.
-        this.m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_OnNewActivityDelegate = value;
         // Each add creates its own helper and its own Advise cookie, even for a handler that is
         // already subscribed. Every add therefore needs a matching remove before the component
@@ -200,9 +180,7 @@ namespace torneTec.XDeskFrameLib2 {
           this.Init();
         }
         IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
-        int cookie = 0;
-        this.m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_OnAbortActionDelegate = value;
         this.m_aEventSinkHelpers.Add(helper);
       }
@@ -236,9 +214,7 @@ namespace torneTec.XDeskFrameLib2 {
           this.Init();
         }
         IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
-        int cookie = 0;
-        this.m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_OnProgressChangeDelegate = value;
         this.m_aEventSinkHelpers.Add(helper);
       }
@@ -272,9 +248,7 @@ namespace torneTec.XDeskFrameLib2 {
           this.Init();
         }
         IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
-        int cookie = 0;
-        this.m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_InitializeActivityDelegate = value;
         this.m_aEventSinkHelpers.Add(helper);
       }
@@ -308,9 +282,7 @@ namespace torneTec.XDeskFrameLib2 {
           this.Init();
         }
         IProgressNotificationSink_SinkHelper helper = new IProgressNotificationSink_SinkHelper();
-        int cookie = 0;
-        this.m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_OnDeleteActivityDelegate = value;
         this.m_aEventSinkHelpers.Add(helper);
       }
