@@ -51,8 +51,8 @@ namespace torneTec.XDeskFrameLib2
 
         public void Dispose()
         {
-            // Finalize is declared in another part of this partial class; SuppressFinalize then
-            // stops the runtime from running it a second time.
+            // Finalize is declared in another part of this partial class. It is a plain method,
+            // which the runtime never runs as a finalizer.
             Finalize();
             System.GC.SuppressFinalize(this);
         }

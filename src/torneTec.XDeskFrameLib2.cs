@@ -47,7 +47,7 @@ namespace torneTec.XDeskFrameLib2 {
       if ((this.m_OnAbortActionDelegate != null)) {
         return this.m_OnAbortActionDelegate(Activity);
       }
-      return new int();
+      return 0;
     }
     
     public void OnProgressChange(_ProgressActivity ProgressActivity, int ProgressValue) {
